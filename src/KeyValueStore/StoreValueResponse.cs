@@ -1,0 +1,9 @@
+namespace SniperRemote.Dtos.KeyValueStore
+{
+    /// <summary>
+    /// Empty acknowledgement of a store.
+    /// </summary>
+    public class StoreValueResponse
+    {
+    }
+}
