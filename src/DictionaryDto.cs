@@ -62,8 +62,7 @@ namespace SniperRemote.Dtos
             string key,
             StringComparison comparisonType = StringComparison.Ordinal)
         {
-            int numKeys = KeyIndex(key, comparisonType);
-            return numKeys >= 0;
+            return KeyIndex(key, comparisonType) >= 0;
         }
 
         private int KeyIndex(
@@ -71,15 +70,15 @@ namespace SniperRemote.Dtos
             StringComparison comparisonType = StringComparison.Ordinal)
         {
             // Searches from the last key down; returns -1 when no key matches or keys is null.
-            int numKeys = (keys != null) ? keys.Length : 0;
-            for (; numKeys-- > 0; )
+            int index = (keys != null) ? keys.Length : 0;
+            for (; index-- > 0; )
             {
-                if (String.Compare(keys[numKeys], key, comparisonType) == 0)
+                if (String.Compare(keys[index], key, comparisonType) == 0)
                 {
                     break;
                 }
             }
-            return numKeys;
+            return index;
         }
 
         private class EnumerableDictionaryDto : IEnumerable<KeyValuePair<string, T>>
