@@ -25,7 +25,7 @@ namespace SniperRemote.Dtos
         {          
             // Dimension 0 is the deck count; a 3x8 array gives 3 decks of 8 cards each.
             int numDecks = deckConfigs.GetLength(0);
-            Configurations = new SniperRemote.Dtos.DeckConfigurationDto[numDecks];
+            Configurations = new DeckConfigurationDto[numDecks];
 
             for (int i = 0; i < numDecks; ++i)
             {
